@@ -1,0 +1,44 @@
+using UnityEngine;
+
+public class ItemUnitTypeData : IData
+{
+    private static ItemUnitTypeData instance;
+    private ItemUnitTypeData()
+    {
+        InitData("Data/ItemUnitTypeData");
+    }
+
+    public static ItemUnitTypeData Instance
+    {
+        get
+        {
+            if (instance == null)
+            {
+                instance = new ItemUnitTypeData();
+            }
+            return instance;
+        }
+    }
+
+    /// <summary>
+    /// Picks one piece from the group at random and returns its content, passing its length back
+    /// through the out parameter.
+    /// </summary>
+    public string GetRandomItemUnit(int Id, out float length)
+    {
+        int[] itemUnitIds = GetItemUnitIds(Id) ;
+        // Random.Range with int arguments excludes the upper bound, so every index is valid; an
+        // empty id list throws here.
+        int ItemUnitId = itemUnitIds[Random.Range(0, itemUnitIds.Length)];
+        length = ItemUnitData.Instance.GetLength(ItemUnitId);
+        return ItemUnitData.Instance.GetContent(ItemUnitId);
+    }
+
+    /// <summary>
+    /// ItemUnitIds holds piece ids separated by '|'.
+    /// </summary>
+    public int[] GetItemUnitIds(int Id)
+    {
+        return ConvertTool.StringToAnyTypeArray<int>(GetProperty("ItemUnitIds", Id), '|');
+    }
+}
