@@ -1,0 +1,4 @@
+public class GameData : MonoSingletonBase<GameData>
+{
+    public PlayerRoadState CurPlayerRoadState;
+}
