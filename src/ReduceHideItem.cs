@@ -9,10 +9,10 @@ public class ReduceHideItem : MonoBehaviour
 	private void OnTriggerEnter(Collider col)
 	{
 		if (col.CompareTag("Item")) {
-			ObstacleBase component = col.GetComponent<ObstacleBase>();
+			ObstacleBase obstacle = col.GetComponent<ObstacleBase>();
 			// Item-tagged colliders without ObstacleBase are ignored rather than throwing.
-			if (component != null) {
-				component.GetItem();
+			if (obstacle != null) {
+				obstacle.GetItem();
 			}
 		}
 	}
