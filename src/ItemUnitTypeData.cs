@@ -29,9 +29,9 @@ public class ItemUnitTypeData : IData
         int[] itemUnitIds = GetItemUnitIds(Id) ;
         // Random.Range with int arguments excludes the upper bound, so every index is valid; an
         // empty id list throws here.
-        int ItemUnitId = itemUnitIds[Random.Range(0, itemUnitIds.Length)];
-        length = ItemUnitData.Instance.GetLength(ItemUnitId);
-        return ItemUnitData.Instance.GetContent(ItemUnitId);
+        int itemUnitId = itemUnitIds[Random.Range(0, itemUnitIds.Length)];
+        length = ItemUnitData.Instance.GetLength(itemUnitId);
+        return ItemUnitData.Instance.GetContent(itemUnitId);
     }
 
     /// <summary>
