@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// Plays the engine's part: makes the GameObjects, sends OnTriggerEnter, runs frames, and prints
-/// what each job gives.
+/// what each script gives.
 /// </summary>
 public static class Program
 {
